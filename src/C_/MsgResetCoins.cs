@@ -1,0 +1,44 @@
+namespace SolnoVia
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"MsgResetCoins")]
+    public class MsgResetCoins : global::ProtoBuf.IExtensible
+    {
+        private ulong? _roleid;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = "roleid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        public ulong roleid
+        {
+            get { return _roleid ?? default(ulong); }
+            set { _roleid = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool roleidSpecified
+        {
+            get { return _roleid != null; }
+            set { if (value == (_roleid == null)) _roleid = value ? this.roleid : (ulong?)null; }
+        }
+        private bool ShouldSerializeroleid() => roleidSpecified;
+        private void Resetroleid() => roleidSpecified = false;
+
+        private ulong? _coins;
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = "coins", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        public ulong coins
+        {
+            get { return _coins  ?? default(ulong); }
+            set { _coins = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool coinsSpecified
+        {
+            get { return _coins != null; }
+            set { if (value == (_coins == null)) _coins = value ? this.coins : (ulong?)null; }
+        }
+        private bool ShouldSerializecoins() => coinsSpecified;
+        private void Resetcoins() => coinsSpecified = false;
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

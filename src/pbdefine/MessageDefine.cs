@@ -1,0 +1,281 @@
+namespace SolnoVia
+{
+	[global::ProtoBuf.ProtoContract(Name=@"TDotType")]
+	public enum TDotType
+	{
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_INVALID", Value=0)]
+		DOT_INVALID = 0,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_LSF_CONSUME_ROOMITEM", Value=1)]
+		DOT_LSF_CONSUME_ROOMITEM = 1,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_LSF_SHOWDOWN_INFO", Value=2)]
+		DOT_LSF_SHOWDOWN_INFO = 2,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_JINYUANZI_CONSUME_ROOMITEM", Value=3)]
+		DOT_JINYUANZI_CONSUME_ROOMITEM = 3,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_CHANGKAITOU_CONSUME_ROOMITEM", Value=4)]
+		DOT_CHANGKAITOU_CONSUME_ROOMITEM = 4,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_JINYUANZI_SHOWDOWN_INFO", Value=5)]
+		DOT_JINYUANZI_SHOWDOWN_INFO = 5,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_CHANGKAITOU_SHOWDOWN_INFO", Value=6)]
+		DOT_CHANGKAITOU_SHOWDOWN_INFO = 6,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_RENQIUMAJIANG_CONSUME_ROOMITEM", Value=7)]
+		DOT_RENQIUMAJIANG_CONSUME_ROOMITEM = 7,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_SHANDONGMAJIANG_CONSUME_ROOMITEM", Value=8)]
+		DOT_SHANDONGMAJIANG_CONSUME_ROOMITEM = 8,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_SUZHOUMAJIANG_CONSUME_ROOMITEM", Value=9)]
+		DOT_SUZHOUMAJIANG_CONSUME_ROOMITEM = 9,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_GUANMAJIANG_CONSUME_ROOMITEM", Value=10)]
+		DOT_GUANMAJIANG_CONSUME_ROOMITEM = 10,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_PAODEKUAI_CONSUME_ROOMITEM", Value=11)]
+		DOT_PAODEKUAI_CONSUME_ROOMITEM = 11,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_HEJIANMAJIANG_CONSUME_ROOMITEM", Value=12)]
+		DOT_HEJIANMAJIANG_CONSUME_ROOMITEM = 12,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_CANGZHOUMAJIANG_CONSUME_ROOMITEM", Value=13)]
+		DOT_CANGZHOUMAJIANG_CONSUME_ROOMITEM = 13,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_BAODINGMAJIANG_CONSUME_ROOMITEM", Value=14)]
+		DOT_BAODINGMAJIANG_CONSUME_ROOMITEM = 14,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_HANGZHOUMAJIANG_CONSUME_ROOMITEM", Value=15)]
+		DOT_HANGZHOUMAJIANG_CONSUME_ROOMITEM = 15,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_NANFENGMAJIANG_CONSUME_ROOMITEM", Value=16)]
+		DOT_NANFENGMAJIANG_CONSUME_ROOMITEM = 16,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_YANTAIMAHJIANG_CONSUME_ROOMITEM", Value=17)]
+		DOT_YANTAIMAHJIANG_CONSUME_ROOMITEM = 17,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_PINGHUMAHJIANG_CONSUME_ROOMITEM", Value=18)]
+		DOT_PINGHUMAHJIANG_CONSUME_ROOMITEM = 18,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_XUZHOUMAHJIANG_CONSUME_ROOMITEM", Value=19)]
+		DOT_XUZHOUMAHJIANG_CONSUME_ROOMITEM = 19,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_QUALIFYING_SAVE", Value=20)]
+		DOT_QUALIFYING_SAVE = 20,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_QUZHOUMAHJIANG_CONSUME_ROOMITEM", Value=21)]
+		DOT_QUZHOUMAHJIANG_CONSUME_ROOMITEM = 21,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_WUXIMAJIANG_CONSUME_ROOMITEM", Value=22)]
+		DOT_WUXIMAJIANG_CONSUME_ROOMITEM = 22,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_YUNCHENGMAHJIANG_CONSUME_ROOMITEM", Value=23)]
+		DOT_YUNCHENGMAHJIANG_CONSUME_ROOMITEM = 23,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_SHENYANGMAHJIANG_CONSUME_ROOMITEM", Value=24)]
+		DOT_SHENYANGMAHJIANG_CONSUME_ROOMITEM = 24,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_XIONGXIANMAHJIANG_CONSUME_ROOMITEM", Value=25)]
+		DOT_XIONGXIANMAHJIANG_CONSUME_ROOMITEM = 25,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_JINANMAHJIANG_CONSUME_ROOMITEM", Value=26)]
+		DOT_JINANMAHJIANG_CONSUME_ROOMITEM = 26,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_BAZHOUMAHJIANG_CONSUME_ROOMITEM", Value=27)]
+		DOT_BAZHOUMAHJIANG_CONSUME_ROOMITEM = 27,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_CANGXIANMAHJIANG_CONSUME_ROOMITEM", Value=28)]
+		DOT_CANGXIANMAHJIANG_CONSUME_ROOMITEM = 28,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_QIDONGMAHJIANG_CONSUME_ROOMITEM", Value=29)]
+		DOT_QIDONGMAHJIANG_CONSUME_ROOMITEM = 29,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_HUANGHUANGMAHJIANG_CONSUME_ROOMITEM", Value=30)]
+		DOT_HUANGHUANGMAHJIANG_CONSUME_ROOMITEM = 30,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_HONGZHONGMAHJIANG_CONSUME_ROOMITEM", Value=31)]
+		DOT_HONGZHONGMAHJIANG_CONSUME_ROOMITEM = 31,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_ZHUANZHUANMAHJIANG_CONSUME_ROOMITEM", Value=32)]
+		DOT_ZHUANZHUANMAHJIANG_CONSUME_ROOMITEM = 32,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_MAZIDA_CONSUME_ROOMITEM", Value=33)]
+		DOT_MAZIDA_CONSUME_ROOMITEM = 33,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_WUXIHUI_CONSUME_ROOMITEM", Value=34)]
+		DOT_WUXIHUI_CONSUME_ROOMITEM = 34,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_XUZHOUTDH_CONSUME_ROOMITEM", Value=35)]
+		DOT_XUZHOUTDH_CONSUME_ROOMITEM = 35,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_PEIXIANTDH_CONSUME_ROOMITEM", Value=36)]
+		DOT_PEIXIANTDH_CONSUME_ROOMITEM = 36,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_JIAWANGTDH_CONSUME_ROOMITEM", Value=37)]
+		DOT_JIAWANGTDH_CONSUME_ROOMITEM = 37,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_WXPDK_CONSUME_ROOMITEM", Value=38)]
+		DOT_WXPDK_CONSUME_ROOMITEM = 38,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_QDPDK_CONSUME_ROOMITEM", Value=39)]
+		DOT_QDPDK_CONSUME_ROOMITEM = 39,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_NJPDK_CONSUME_ROOMITEM", Value=40)]
+		DOT_NJPDK_CONSUME_ROOMITEM = 40,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_XZPDK_CONSUME_ROOMITEM", Value=41)]
+		DOT_XZPDK_CONSUME_ROOMITEM = 41,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_HHHZPDK_CONSUME_ROOMITEM", Value=42)]
+		DOT_HHHZPDK_CONSUME_ROOMITEM = 42,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_NTCP_CONSUME_ROOMITEM", Value=43)]
+		DOT_NTCP_CONSUME_ROOMITEM = 43,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_XIANGSHAN_CONSUME_ROOMITEM", Value=44)]
+		DOT_XIANGSHAN_CONSUME_ROOMITEM = 44,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_MAOMING_CONSUME_ROOMITEM", Value=45)]
+		DOT_MAOMING_CONSUME_ROOMITEM = 45,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_NIUNIU_CONSUME_ROOMITEM", Value=46)]
+		DOT_NIUNIU_CONSUME_ROOMITEM = 46,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_GDYPOKER_CONSUME_ROOMITEM", Value=47)]
+		DOT_GDYPOKER_CONSUME_ROOMITEM = 47,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_BIJI_CONSUME_ROOMITEM", Value=48)]
+		DOT_BIJI_CONSUME_ROOMITEM = 48,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_LAOJIUCAI_CONSUME_ROOMITEM", Value=49)]
+		DOT_LAOJIUCAI_CONSUME_ROOMITEM = 49,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_XUZHOU_SHOWDOWN_INFO", Value=50)]
+		DOT_XUZHOU_SHOWDOWN_INFO = 50,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_QIDONG_SHOWDOWN_INFO", Value=51)]
+		DOT_QIDONG_SHOWDOWN_INFO = 51,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_HUANGHUANG_SHOWDOWN_INFO", Value=52)]
+		DOT_HUANGHUANG_SHOWDOWN_INFO = 52,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_HONGZHONG_SHOWDOWN_INFO", Value=53)]
+		DOT_HONGZHONG_SHOWDOWN_INFO = 53,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_ZHUANZHUAN_SHOWDOWN_INFO", Value=54)]
+		DOT_ZHUANZHUAN_SHOWDOWN_INFO = 54,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_WUXI_SHOWDOWN_INFO", Value=55)]
+		DOT_WUXI_SHOWDOWN_INFO = 55,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_WUXIHUI_SHOWDOWN_INFO", Value=56)]
+		DOT_WUXIHUI_SHOWDOWN_INFO = 56,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_WUXIRUN_SHOWDOWN_INFO", Value=57)]
+		DOT_WUXIRUN_SHOWDOWN_INFO = 57,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_QIDONGRUN_SHOWDOWN_INFO", Value=58)]
+		DOT_QIDONGRUN_SHOWDOWN_INFO = 58,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_NANJINGRUN_SHOWDOWN_INFO", Value=59)]
+		DOT_NANJINGRUN_SHOWDOWN_INFO = 59,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_XUZHOURUN_SHOWDOWN_INFO", Value=60)]
+		DOT_XUZHOURUN_SHOWDOWN_INFO = 60,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_XUZHOUTDH_SHOWDOWN_INFO", Value=61)]
+		DOT_XUZHOUTDH_SHOWDOWN_INFO = 61,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_PEIXIANTDH_SHOWDOWN_INFO", Value=62)]
+		DOT_PEIXIANTDH_SHOWDOWN_INFO = 62,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_JIAWANGTDH_SHOWDOWN_INFO", Value=63)]
+		DOT_JIAWANGTDH_SHOWDOWN_INFO = 63,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_HHHZRUN_SHOWDOWN_INFO", Value=64)]
+		DOT_HHHZRUN_SHOWDOWN_INFO = 64,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_NTCP_SHOWDOWN_INFO", Value=65)]
+		DOT_NTCP_SHOWDOWN_INFO = 65,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_XIANGSHAN_SHOWDOWN_INFO", Value=66)]
+		DOT_XIANGSHAN_SHOWDOWN_INFO = 66,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_MAOMING_SHOWDOWN_INFO", Value=67)]
+		DOT_MAOMING_SHOWDOWN_INFO = 67,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_BAODING_SHOWDOWN_INFO", Value=68)]
+		DOT_BAODING_SHOWDOWN_INFO = 68,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_NIUNIU_SHOWDOWN_INFO", Value=69)]
+		DOT_NIUNIU_SHOWDOWN_INFO = 69,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_BIJI_SHOWDOWN_INFO", Value=70)]
+		DOT_BIJI_SHOWDOWN_INFO = 70,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_LAOJIUCAI_SHOWDOWN_INFO", Value=71)]
+		DOT_LAOJIUCAI_SHOWDOWN_INFO = 71,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_MAZIDA_SHOWDOWN_INFO", Value=72)]
+		DOT_MAZIDA_SHOWDOWN_INFO = 72,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_YANCHENG_SHOWDOWN_INFO", Value=73)]
+		DOT_YANCHENG_SHOWDOWN_INFO = 73,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_SHANGHAI_CONSUME_ROOMITEM", Value=74)]
+		DOT_SHANGHAI_CONSUME_ROOMITEM = 74,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_SHANGHAI_SHOWDOWN_INFO", Value=75)]
+		DOT_SHANGHAI_SHOWDOWN_INFO = 75,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_LANGFANG_CONSUME_ROOMITEM", Value=76)]
+		DOT_LANGFANG_CONSUME_ROOMITEM = 76,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_LANGFANG_SHOWDOWN_INFO", Value=77)]
+		DOT_LANGFANG_SHOWDOWN_INFO = 77,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_SPLIT_GIFT_REWARD", Value=100)]
+		DOT_COUPON_SPLIT_GIFT_REWARD = 100,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_SPLIT_GIFT_SNATCH", Value=101)]
+		DOT_COUPON_SPLIT_GIFT_SNATCH = 101,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_FISH_DROP", Value=102)]
+		DOT_COUPON_FISH_DROP = 102,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_MISSION", Value=103)]
+		DOT_COUPON_MISSION = 103,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_BUY_VIP", Value=104)]
+		DOT_COUPON_BUY_VIP = 104,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_CHALLENGE", Value=105)]
+		DOT_COUPON_CHALLENGE = 105,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_ONE_BET_GROUP", Value=106)]
+		DOT_COUPON_ONE_BET_GROUP = 106,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_BUY_SKILL", Value=200)]
+		DOT_COUPON_BUY_SKILL = 200,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_UNLOCK_BULLET", Value=201)]
+		DOT_COUPON_UNLOCK_BULLET = 201,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_COUPON_ROULETTE", Value=202)]
+		DOT_COUPON_ROULETTE = 202,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_MISSION_ITEM", Value=300)]
+		DOT_MISSION_ITEM = 300,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_RETURN_ITEM", Value=301)]
+		DOT_RETURN_ITEM = 301,
+		
+		[global::ProtoBuf.ProtoEnum(Name=@"DOT_YANCHENGMAHJIANG_CONSUME_ROOMITEM", Value=350)]
+		DOT_YANCHENGMAHJIANG_CONSUME_ROOMITEM = 350
+	}
+	
+}
