@@ -59,7 +59,7 @@ namespace SolnoVia {
         private TKPIType? _kpi_type;
         [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = @"kpi_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public TKPIType kpi_type {
-            get { return _kpi_type ?? TKPIType.KT_RIVER_ONLY; }
+            get { return _kpi_type ?? TKPIType.KPI_MAHJONG_MAX_FLOWER; }
             set { _kpi_type = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]

@@ -15,7 +15,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"room_state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public THorseState room_state
     {
-      get { return _room_state ?? THorseState.HORSE_STATE_EDIT; }
+      get { return _room_state ?? THorseState.HorseStateStartPour; }
       set { _room_state = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]

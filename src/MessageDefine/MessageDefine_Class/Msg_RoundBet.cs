@@ -46,7 +46,7 @@ namespace SolnoVia
         [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"bet_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public THorseRoundBetType bet_type
         {
-            get { return _bet_type ?? THorseRoundBetType.THRBT_WIN; }
+            get { return _bet_type ?? THorseRoundBetType.WinBet; }
             set { _bet_type = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]

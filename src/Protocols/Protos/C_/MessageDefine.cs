@@ -300,6 +300,45 @@ namespace SolnoVia
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
 			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
+	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"MsgItem")]
+	public class MsgItem : global::ProtoBuf.IExtensible
+	{
+		private uint? _template_id;
+		private uint? _count;
+		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint template_id
+		{
+			get { return _template_id ?? default(uint); }
+			set { _template_id = value; }
+		}
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool template_idSpecified
+		{
+			get { return _template_id != null; }
+			set { if (value == (_template_id == null)) _template_id = value ? this.template_id : (uint?)null; }
+		}
+		private bool ShouldSerializetemplate_id() { return template_idSpecified; }
+		private void Resettemplate_id() { template_idSpecified = false; }
+		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public uint count
+		{
+			get { return _count ?? default(uint); }
+			set { _count = value; }
+		}
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool countSpecified
+		{
+			get { return _count != null; }
+			set { if (value == (_count == null)) _count = value ? this.count : (uint?)null; }
+		}
+		private bool ShouldSerializecount() { return countSpecified; }
+		private void Resetcount() { countSpecified = false; }
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+			{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+	}
 	[global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name=@"MsgStoreBuyItem")]
 	public class MsgStoreBuyItem : global::ProtoBuf.IExtensible
 	{

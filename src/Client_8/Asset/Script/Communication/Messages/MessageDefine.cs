@@ -176,7 +176,7 @@ public class MsgNiuNiuPlayerInfo : global::ProtoBuf.IExtensible
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"play_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public TNiuNiuPlayerType play_type
     {
-        get { return _play_type ?? TNiuNiuPlayerType.TNNPLAYER_TYPE_NONE; }
+        get { return _play_type ?? TNiuNiuPlayerType.Banker; }
         set { _play_type = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
@@ -268,7 +268,7 @@ public class MsgNiuNiuRoomInfo : global::ProtoBuf.IExtensible
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"room_state", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public TNiuNiuState room_state
     {
-        get { return _room_state ?? TNiuNiuState.TNIUNIU_STATE_NONE; }
+        get { return _room_state ?? TNiuNiuState.NiuNiuStateStateStartGame; }
         set { _room_state = value; }
     }
     [global::System.ComponentModel.Browsable(false)]
