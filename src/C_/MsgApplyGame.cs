@@ -24,7 +24,7 @@ namespace SolnoVia
         private void Resetroom_type() => room_typeSpecified = false;
 
         private uint? _timeid;
-        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"timeid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"timeid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint timeid
         {
             get { return _timeid ?? default; }
@@ -41,7 +41,7 @@ namespace SolnoVia
         private void Resettimeid() => timeidSpecified = false;
 
         private ulong? _money;
-        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = "money", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = "money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong money
         {
             get { return _money ?? default(ulong); }

@@ -4,7 +4,7 @@ namespace SolnoVia
     public class MsgRequestQuit : global::ProtoBuf.IExtensible
     {
         private uint? _ranking;
-        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"ranking", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"ranking", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint ranking
         {
             get { return _ranking ?? default; }

@@ -4,7 +4,7 @@ namespace SolnoVia
     public class MsgResetCoins : global::ProtoBuf.IExtensible
     {
         private ulong? _roleid;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = "roleid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = "roleid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong roleid
         {
             get { return _roleid ?? default(ulong); }
@@ -21,7 +21,7 @@ namespace SolnoVia
         private void Resetroleid() => roleidSpecified = false;
 
         private ulong? _coins;
-        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = "coins", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = "coins", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong coins
         {
             get { return _coins  ?? default(ulong); }

@@ -4,7 +4,7 @@ namespace SolnoVia
     public class MsgRewardData : global::ProtoBuf.IExtensible
     {
         private ulong? _roleid;
-        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = "roleid", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name = "roleid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong roleid
         {
             get { return _roleid ?? default(ulong); }
@@ -21,7 +21,7 @@ namespace SolnoVia
         private void Resetroleid() => roleidSpecified = false;
 
         private ulong? _reward;
-        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = "reward", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name = "reward", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong reward
         {
             get { return _reward ?? default(ulong); }
@@ -38,7 +38,7 @@ namespace SolnoVia
         private void Resetreward() => rewardSpecified = false;
 
         private ulong? _coins;
-        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = "coins", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name = "coins", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong coins
         {
             get { return _coins  ?? default(ulong); }
@@ -55,7 +55,7 @@ namespace SolnoVia
         private void Resetcoins() => coinsSpecified = false;
 
         private ulong? _money;
-        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name = "money", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name = "money", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public ulong money
         {
             get { return _money ?? default(ulong); }
@@ -72,7 +72,7 @@ namespace SolnoVia
         private void Resetmoney() => moneySpecified = false;
 
         private uint? _rankin;
-        [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name = "rankin", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name = "rankin", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public uint rankin
         {
             get { return _rankin  ?? default; }
@@ -89,7 +89,7 @@ namespace SolnoVia
         private void Resetrankin() => rankinSpecified = false;
 
         private readonly global::System.Collections.Generic.List<uint> _hand_card = new global::System.Collections.Generic.List<uint>();
-        [global::ProtoBuf.ProtoMember(6, Name=@"hand_card", DataFormat = global::ProtoBuf.DataFormat.ZigZag)]
+        [global::ProtoBuf.ProtoMember(6, Name=@"hand_card", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public global::System.Collections.Generic.List<uint> hand_card
             => _hand_card;
 
