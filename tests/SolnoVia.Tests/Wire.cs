@@ -20,5 +20,9 @@ namespace SolnoVia.Tests
         }
 
         public static T RoundTrip<T>(T message) => Read<T>(Bytes(message));
+
+        // The player record that every game room nests.
+        public static MsgPlayerInfo Player(ulong pid, string name) =>
+            new MsgPlayerInfo { pid = pid, name = name, level = 12, money = -250 };
     }
 }
