@@ -109,9 +109,9 @@ namespace SolnoVia.Tests
         // Checks a message read back against the values that Filled gave it.
         static void AssertFilled(object actual, Type type, int depth, string path, int tag = 1)
         {
-            var expected = Filled(type, depth, tag);
-            if (expected == null || !(expected is IExtensible))
+            if (depth == 3 || !typeof(IExtensible).IsAssignableFrom(type))
             {
+                var expected = Filled(type, depth, tag);
                 Assert.True(expected is byte[] bytes ? bytes.SequenceEqual((byte[])actual) : Equals(expected, actual), path + ": " + expected + " vs " + actual);
                 return;
             }
