@@ -30,13 +30,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._card.HasValue ? 0 : this._card.GetValueOrDefault());
-				return uInt32;
+				return this._card ?? default(uint);
 			}
 			set
 			{
-				this._card = new uint?(value);
+				this._card = value;
 			}
 		}
 
@@ -52,13 +50,7 @@ namespace SolnoVia
 			{
 				if (value != this._card.HasValue)
 				{
-					MsgCardData msgCardDatum = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.card);
-					}
-					msgCardDatum._card = nullable;
+					this._card = value ? this.card : (uint?)null;
 				}
 			}
 		}
@@ -68,13 +60,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._wik.HasValue ? 0 : this._wik.GetValueOrDefault());
-				return uInt32;
+				return this._wik ?? default(uint);
 			}
 			set
 			{
-				this._wik = new uint?(value);
+				this._wik = value;
 			}
 		}
 
@@ -90,13 +80,7 @@ namespace SolnoVia
 			{
 				if (value != this._wik.HasValue)
 				{
-					MsgCardData msgCardDatum = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.wik);
-					}
-					msgCardDatum._wik = nullable;
+					this._wik = value ? this.wik : (uint?)null;
 				}
 			}
 		}
@@ -106,13 +90,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				ulong nullable;
-				nullable = (!this._tarid.HasValue ? new ulong() : this._tarid.GetValueOrDefault());
-				return nullable;
+				return this._tarid ?? default(ulong);
 			}
 			set
 			{
-				this._tarid = new ulong?(value);
+				this._tarid = value;
 			}
 		}
 
@@ -128,13 +110,7 @@ namespace SolnoVia
 			{
 				if (value != this._tarid.HasValue)
 				{
-					MsgCardData msgCardDatum = this;
-					ulong? nullable = null;
-					if (value)
-					{
-						nullable = new ulong?(this.tarid);
-					}
-					msgCardDatum._tarid = nullable;
+					this._tarid = value ? this.tarid : (ulong?)null;
 				}
 			}
 		}
@@ -144,13 +120,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				ulong nullable;
-				nullable = (!this._srcid.HasValue ? new ulong() : this._srcid.GetValueOrDefault());
-				return nullable;
+				return this._srcid ?? default(ulong);
 			}
 			set
 			{
-				this._srcid = new ulong?(value);
+				this._srcid = value;
 			}
 		}
 
@@ -166,13 +140,7 @@ namespace SolnoVia
 			{
 				if (value != this._srcid.HasValue)
 				{
-					MsgCardData msgCardDatum = this;
-					ulong? nullable = null;
-					if (value)
-					{
-						nullable = new ulong?(this.srcid);
-					}
-					msgCardDatum._srcid = nullable;
+					this._srcid = value ? this.srcid : (ulong?)null;
 				}
 			}
 		}
@@ -182,13 +150,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._barkind.HasValue ? 0 : this._barkind.GetValueOrDefault());
-				return uInt32;
+				return this._barkind ?? default(uint);
 			}
 			set
 			{
-				this._barkind = new uint?(value);
+				this._barkind = value;
 			}
 		}
 
@@ -204,13 +170,7 @@ namespace SolnoVia
 			{
 				if (value != this._barkind.HasValue)
 				{
-					MsgCardData msgCardDatum = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.barkind);
-					}
-					msgCardDatum._barkind = nullable;
+					this._barkind = value ? this.barkind : (uint?)null;
 				}
 			}
 		}
@@ -220,13 +180,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				bool? nullable;
-				nullable = (!this._show_money.HasValue ? new bool() : this._show_money.GetValueOrDefault());
-				return nullable.Value;
+				return this._show_money ?? default(bool);
 			}
 			set
 			{
-				this._show_money = new bool?(value);
+				this._show_money = value;
 			}
 		}
 
@@ -242,13 +200,7 @@ namespace SolnoVia
 			{
 				if (value != this._show_money.HasValue)
 				{
-					MsgCardData msgCardDatum = this;
-					bool? nullable = null;
-					if (value)
-					{
-						nullable = new bool?(this.show_money);
-					}
-					msgCardDatum._show_money = nullable;
+					this._show_money = value ? this.show_money : (bool?)null;
 				}
 			}
 		}
@@ -258,13 +210,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				ulong nullable;
-				nullable = (!this._sub_money_id.HasValue ? new ulong() : this._sub_money_id.GetValueOrDefault());
-				return nullable;
+				return this._sub_money_id ?? default(ulong);
 			}
 			set
 			{
-				this._sub_money_id = new ulong?(value);
+				this._sub_money_id = value;
 			}
 		}
 
@@ -280,13 +230,7 @@ namespace SolnoVia
 			{
 				if (value != this._sub_money_id.HasValue)
 				{
-					MsgCardData msgCardDatum = this;
-					ulong? nullable = null;
-					if (value)
-					{
-						nullable = new ulong?(this.sub_money_id);
-					}
-					msgCardDatum._sub_money_id = nullable;
+					this._sub_money_id = value ? this.sub_money_id : (ulong?)null;
 				}
 			}
 		}

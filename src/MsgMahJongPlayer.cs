@@ -53,13 +53,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._state.HasValue ? 0 : this._state.GetValueOrDefault());
-				return uInt32;
+				return this._state ?? default(uint);
 			}
 			set
 			{
-				this._state = new uint?(value);
+				this._state = value;
 			}
 		}
 
@@ -75,13 +73,7 @@ namespace SolnoVia
 			{
 				if (value != this._state.HasValue)
 				{
-					MsgMahJongPlayer msgMahJongPlayer = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.state);
-					}
-					msgMahJongPlayer._state = nullable;
+					this._state = value ? this.state : (uint?)null;
 				}
 			}
 		}
@@ -91,13 +83,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._hand_num.HasValue ? 0 : this._hand_num.GetValueOrDefault());
-				return uInt32;
+				return this._hand_num ?? default(uint);
 			}
 			set
 			{
-				this._hand_num = new uint?(value);
+				this._hand_num = value;
 			}
 		}
 
@@ -113,13 +103,7 @@ namespace SolnoVia
 			{
 				if (value != this._hand_num.HasValue)
 				{
-					MsgMahJongPlayer msgMahJongPlayer = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.hand_num);
-					}
-					msgMahJongPlayer._hand_num = nullable;
+					this._hand_num = value ? this.hand_num : (uint?)null;
 				}
 			}
 		}
@@ -147,13 +131,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._flower_num.HasValue ? 0 : this._flower_num.GetValueOrDefault());
-				return uInt32;
+				return this._flower_num ?? default(uint);
 			}
 			set
 			{
-				this._flower_num = new uint?(value);
+				this._flower_num = value;
 			}
 		}
 
@@ -169,13 +151,7 @@ namespace SolnoVia
 			{
 				if (value != this._flower_num.HasValue)
 				{
-					MsgMahJongPlayer msgMahJongPlayer = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.flower_num);
-					}
-					msgMahJongPlayer._flower_num = nullable;
+					this._flower_num = value ? this.flower_num : (uint?)null;
 				}
 			}
 		}
@@ -185,13 +161,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._wik.HasValue ? 0 : this._wik.GetValueOrDefault());
-				return uInt32;
+				return this._wik ?? default(uint);
 			}
 			set
 			{
-				this._wik = new uint?(value);
+				this._wik = value;
 			}
 		}
 
@@ -207,13 +181,7 @@ namespace SolnoVia
 			{
 				if (value != this._wik.HasValue)
 				{
-					MsgMahJongPlayer msgMahJongPlayer = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.wik);
-					}
-					msgMahJongPlayer._wik = nullable;
+					this._wik = value ? this.wik : (uint?)null;
 				}
 			}
 		}
@@ -223,13 +191,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				TDirection nullable;
-				nullable = (!this._td.HasValue ? default(TDirection) : this._td.GetValueOrDefault());
-				return nullable;
+				return this._td ?? default(TDirection);
 			}
 			set
 			{
-				this._td = new TDirection?(value);
+				this._td = value;
 			}
 		}
 
@@ -245,13 +211,7 @@ namespace SolnoVia
 			{
 				if (value != this._td.HasValue)
 				{
-					MsgMahJongPlayer msgMahJongPlayer = this;
-					TDirection? tDirection = null;
-					if (value)
-					{
-						tDirection = new TDirection?(this.td);
-					}
-					msgMahJongPlayer._td = tDirection;
+					this._td = value ? this.td : (TDirection?)null;
 				}
 			}
 		}
@@ -270,13 +230,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._CathCount.HasValue ? 0 : this._CathCount.GetValueOrDefault());
-				return uInt32;
+				return this._CathCount ?? default(uint);
 			}
 			set
 			{
-				this._CathCount = new uint?(value);
+				this._CathCount = value;
 			}
 		}
 
@@ -292,13 +250,7 @@ namespace SolnoVia
 			{
 				if (value != this._CathCount.HasValue)
 				{
-					MsgMahJongPlayer msgMahJongPlayer = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.CathCount);
-					}
-					msgMahJongPlayer._CathCount = nullable;
+					this._CathCount = value ? this.CathCount : (uint?)null;
 				}
 			}
 		}
@@ -308,13 +260,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._listen_index.HasValue ? 0 : this._listen_index.GetValueOrDefault());
-				return uInt32;
+				return this._listen_index ?? default(uint);
 			}
 			set
 			{
-				this._listen_index = new uint?(value);
+				this._listen_index = value;
 			}
 		}
 
@@ -330,13 +280,7 @@ namespace SolnoVia
 			{
 				if (value != this._listen_index.HasValue)
 				{
-					MsgMahJongPlayer msgMahJongPlayer = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.listen_index);
-					}
-					msgMahJongPlayer._listen_index = nullable;
+					this._listen_index = value ? this.listen_index : (uint?)null;
 				}
 			}
 		}

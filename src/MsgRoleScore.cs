@@ -20,13 +20,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				ulong nullable;
-				nullable = (!this._id.HasValue ? new ulong() : this._id.GetValueOrDefault());
-				return nullable;
+				return this._id ?? default(ulong);
 			}
 			set
 			{
-				this._id = new ulong?(value);
+				this._id = value;
 			}
 		}
 
@@ -42,13 +40,7 @@ namespace SolnoVia
 			{
 				if (value != this._id.HasValue)
 				{
-					MsgRoleScore msgRoleScore = this;
-					ulong? nullable = null;
-					if (value)
-					{
-						nullable = new ulong?(this.id);
-					}
-					msgRoleScore._id = nullable;
+					this._id = value ? this.id : (ulong?)null;
 				}
 			}
 		}
@@ -58,13 +50,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				long nullable;
-				nullable = (!this._score.HasValue ? new long() : this._score.GetValueOrDefault());
-				return nullable;
+				return this._score ?? default(long);
 			}
 			set
 			{
-				this._score = new long?(value);
+				this._score = value;
 			}
 		}
 
@@ -80,13 +70,7 @@ namespace SolnoVia
 			{
 				if (value != this._score.HasValue)
 				{
-					MsgRoleScore msgRoleScore = this;
-					long? nullable = null;
-					if (value)
-					{
-						nullable = new long?(this.score);
-					}
-					msgRoleScore._score = nullable;
+					this._score = value ? this.score : (long?)null;
 				}
 			}
 		}

@@ -25,13 +25,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._wik.HasValue ? 0 : this._wik.GetValueOrDefault());
-				return uInt32;
+				return this._wik ?? default(uint);
 			}
 			set
 			{
-				this._wik = new uint?(value);
+				this._wik = value;
 			}
 		}
 
@@ -47,13 +45,7 @@ namespace SolnoVia
 			{
 				if (value != this._wik.HasValue)
 				{
-					MsgUserOperate msgUserOperate = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.wik);
-					}
-					msgUserOperate._wik = nullable;
+					this._wik = value ? this.wik : (uint?)null;
 				}
 			}
 		}
@@ -63,13 +55,11 @@ namespace SolnoVia
 		{
 			get
 			{
-				uint uInt32;
-				uInt32 = (!this._card.HasValue ? 0 : this._card.GetValueOrDefault());
-				return uInt32;
+				return this._card ?? default(uint);
 			}
 			set
 			{
-				this._card = new uint?(value);
+				this._card = value;
 			}
 		}
 
@@ -85,13 +75,7 @@ namespace SolnoVia
 			{
 				if (value != this._card.HasValue)
 				{
-					MsgUserOperate msgUserOperate = this;
-					uint? nullable = null;
-					if (value)
-					{
-						nullable = new uint?(this.card);
-					}
-					msgUserOperate._card = nullable;
+					this._card = value ? this.card : (uint?)null;
 				}
 			}
 		}
