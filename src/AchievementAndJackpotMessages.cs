@@ -242,7 +242,7 @@ namespace SolnoVia
         [ProtoMember(1, IsRequired = false, Name = @"achievements", DataFormat = DataFormat.Default)]
         public byte[] achievements
         {
-            get { return _achievements ?? null; }
+            get { return _achievements; }
             set { _achievements = value; }
         }
         [XmlIgnore, Browsable(false)]

@@ -344,7 +344,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(15, IsRequired = false, Name=@"buf_0", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public byte[] buf_0
     {
-      get { return _buf_0 ?? null;}
+      get { return _buf_0;}
       set { _buf_0 = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]

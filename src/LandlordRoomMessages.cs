@@ -34,7 +34,7 @@ namespace SolnoVia
         [ProtoMember(2, IsRequired = false, Name = "state_time", DataFormat = DataFormat.TwosComplement)]
         public uint state_time
         {
-            get { return _state_time ?? (uint)0; }
+            get { return _state_time ?? default(uint); }
             set { _state_time = value; }
         }
 
@@ -53,7 +53,7 @@ namespace SolnoVia
         [ProtoMember(3, IsRequired = false, Name = "action_id", DataFormat = DataFormat.TwosComplement)]
         public ulong action_id
         {
-            get { return _action_id ?? (ulong)0; }
+            get { return _action_id ?? default(ulong); }
             set { _action_id = value; }
         }
 
@@ -72,7 +72,7 @@ namespace SolnoVia
         [ProtoMember(4, IsRequired = false, Name = "room_id", DataFormat = DataFormat.TwosComplement)]
         public ulong room_id
         {
-            get { return _room_id ?? (ulong)0; }
+            get { return _room_id ?? default(ulong); }
             set { _room_id = value; }
         }
 
@@ -91,7 +91,7 @@ namespace SolnoVia
         [ProtoMember(5, IsRequired = false, Name = "game_count", DataFormat = DataFormat.TwosComplement)]
         public uint game_count
         {
-            get { return _game_count ?? (uint)0; }
+            get { return _game_count ?? default(uint); }
             set { _game_count = value; }
         }
 
@@ -109,7 +109,7 @@ namespace SolnoVia
         [ProtoMember(6, IsRequired = false, Name = "jurisdiction", DataFormat = DataFormat.TwosComplement)]
         public uint jurisdiction
         {
-            get { return _jurisdiction ?? (uint)0; }
+            get { return _jurisdiction ?? default(uint); }
             set { _jurisdiction = value; }
         }
 
@@ -128,7 +128,7 @@ namespace SolnoVia
         [ProtoMember(7, IsRequired = false, Name = "public_rate", DataFormat = DataFormat.TwosComplement)]
         public uint public_rate
         {
-            get { return _public_rate ?? (uint)0; }
+            get { return _public_rate ?? default(uint); }
             set { _public_rate = value; }
         }
 
@@ -197,7 +197,7 @@ namespace SolnoVia
         [ProtoMember(1, IsRequired = false, Name = "role_id", DataFormat = DataFormat.TwosComplement)]
         public ulong role_id
         {
-            get { return _role_id ?? (ulong)0; }
+            get { return _role_id ?? default(ulong); }
             set { _role_id = value; }
         }
 
@@ -216,7 +216,7 @@ namespace SolnoVia
         [ProtoMember(2, IsRequired = false, Name = "max_score", DataFormat = DataFormat.TwosComplement)]
         public long max_score
         {
-            get { return _max_score ?? (long)0; }
+            get { return _max_score ?? default(long); }
             set { _max_score = value; }
         }
 
@@ -235,7 +235,7 @@ namespace SolnoVia
         [ProtoMember(3, IsRequired = false, Name = "zhadan_count", DataFormat = DataFormat.TwosComplement)]
         public uint zhadan_count
         {
-            get { return _zhadan_count ?? (uint)0; }
+            get { return _zhadan_count ?? default(uint); }
             set { _zhadan_count = value; }
         }
 
@@ -254,7 +254,7 @@ namespace SolnoVia
         [ProtoMember(4, IsRequired = false, Name = "win_count", DataFormat = DataFormat.TwosComplement)]
         public uint win_count
         {
-            get { return _win_count ?? (uint)0; }
+            get { return _win_count ?? default(uint); }
             set { _win_count = value; }
         }
 
@@ -273,7 +273,7 @@ namespace SolnoVia
         [ProtoMember(5, IsRequired = false, Name = "lose_count", DataFormat = DataFormat.TwosComplement)]
         public uint lose_count
         {
-            get { return _lose_count ?? (uint)0; }
+            get { return _lose_count ?? default(uint); }
             set { _lose_count = value; }
         }
 
@@ -320,7 +320,7 @@ namespace SolnoVia
         [ProtoMember(2, IsRequired = false, Name = "state_time", DataFormat = DataFormat.TwosComplement)]
         public uint state_time
         {
-            get { return _state_time ?? (uint)0; }
+            get { return _state_time ?? default(uint); }
             set { _state_time = value; }
         }
 
@@ -339,7 +339,7 @@ namespace SolnoVia
         [ProtoMember(3, IsRequired = false, Name = "room_id", DataFormat = DataFormat.TwosComplement)]
         public ulong room_id
         {
-            get { return _room_id ?? (ulong)0; }
+            get { return _room_id ?? default(ulong); }
             set { _room_id = value; }
         }
 
@@ -358,7 +358,7 @@ namespace SolnoVia
         [ProtoMember(4, IsRequired = false, Name = "game_count", DataFormat = DataFormat.TwosComplement)]
         public uint game_count
         {
-            get { return _game_count ?? (uint)0; }
+            get { return _game_count ?? default(uint); }
             set { _game_count = value; }
         }
 
@@ -377,7 +377,7 @@ namespace SolnoVia
         [ProtoMember(5, IsRequired = false, Name = "time", DataFormat = DataFormat.TwosComplement)]
         public uint time
         {
-            get { return _time ?? (uint)0; }
+            get { return _time ?? default(uint); }
             set { _time = value; }
         }
 
@@ -421,7 +421,7 @@ namespace SolnoVia
         [ProtoMember(1, IsRequired = false, Name = "is_grab", DataFormat = DataFormat.Default)]
         public bool is_grab
         {
-            get { return _is_grab ?? (bool)false; }
+            get { return _is_grab ?? default(bool); }
             set { _is_grab = value; }
         }
 
@@ -440,7 +440,7 @@ namespace SolnoVia
         [ProtoMember(2, IsRequired = false, Name = "grab_score", DataFormat = DataFormat.TwosComplement)]
         public uint grab_score
         {
-            get { return _grab_score ?? (uint)0; }
+            get { return _grab_score ?? default(uint); }
             set { _grab_score = value; }
         }
 

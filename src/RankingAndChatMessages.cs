@@ -397,7 +397,7 @@ namespace SolnoVia
 		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name = @"voice", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public byte[] voice
 		{
-			get { return _voice == null ? default(byte[]) : _voice; }
+			get { return _voice; }
 			set { _voice = value; }
 		}
 		[global::System.Xml.Serialization.XmlIgnore]

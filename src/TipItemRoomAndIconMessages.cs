@@ -13,7 +13,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong item_id
     {
-      get { return _item_id == null ? default(ulong) : (ulong)_item_id; }
+      get { return _item_id ?? default(ulong); }
       set { _item_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -30,7 +30,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"store_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint store_id
     {
-      get { return _store_id == null ? default(uint) : (uint)_store_id; }
+      get { return _store_id ?? default(uint); }
       set { _store_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -47,7 +47,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint count
     {
-      get { return _count == null ? default(uint) : (uint)_count; }
+      get { return _count ?? default(uint); }
       set { _count = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -71,7 +71,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint template_id
     {
-      get { return _template_id == null ? default(uint) : (uint)_template_id; }
+      get { return _template_id ?? default(uint); }
       set { _template_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -97,7 +97,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"send_pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong send_pid
     {
-      get { return _send_pid == null ? default(ulong) : (ulong)_send_pid; }
+      get { return _send_pid ?? default(ulong); }
       set { _send_pid = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -121,7 +121,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"template_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint template_id
     {
-      get { return _template_id == null ? default(uint) : (uint)_template_id; }
+      get { return _template_id ?? default(uint); }
       set { _template_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -147,7 +147,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"pid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong pid
     {
-      get { return _pid == null ? default(ulong) : (ulong)_pid; }
+      get { return _pid ?? default(ulong); }
       set { _pid = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -212,7 +212,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"rmb", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public ulong rmb
     {
-      get { return _rmb == null ? default(ulong) : (ulong)_rmb; }
+      get { return _rmb ?? default(ulong); }
       set { _rmb = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -229,7 +229,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint id
     {
-      get { return _id == null ? default(uint) : (uint)_id; }
+      get { return _id ?? default(uint); }
       set { _id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -255,7 +255,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"curr_icon_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint curr_icon_id
     {
-      get { return _curr_icon_id == null ? default(uint) : (uint)_curr_icon_id; }
+      get { return _curr_icon_id ?? default(uint); }
       set { _curr_icon_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -272,7 +272,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"start_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint start_time
     {
-      get { return _start_time == null ? default(uint) : (uint)_start_time; }
+      get { return _start_time ?? default(uint); }
       set { _start_time = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -324,7 +324,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"curr_icon_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint curr_icon_id
     {
-      get { return _curr_icon_id == null ? default(uint) : (uint)_curr_icon_id; }
+      get { return _curr_icon_id ?? default(uint); }
       set { _curr_icon_id = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -341,7 +341,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"start_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint start_time
     {
-      get { return _start_time == null ? default(uint) : (uint)_start_time; }
+      get { return _start_time ?? default(uint); }
       set { _start_time = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -384,7 +384,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = false, Name=@"icon_progress", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint icon_progress
     {
-      get { return _icon_progress == null ? default(uint) : (uint)_icon_progress; }
+      get { return _icon_progress ?? default(uint); }
       set { _icon_progress = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
@@ -401,7 +401,7 @@ namespace SolnoVia
     [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"target_progress", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public uint target_progress
     {
-      get { return _target_progress == null ? default(uint) : (uint)_target_progress; }
+      get { return _target_progress ?? default(uint); }
       set { _target_progress = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]

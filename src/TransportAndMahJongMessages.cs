@@ -219,7 +219,7 @@ namespace SolnoVia
 		[global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false, Name=@"msg_body", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		public byte[] msg_body
 		{
-			get { return _msg_body ?? default(byte[]); }
+			get { return _msg_body; }
 			set { _msg_body = value; }
 		}
 		[global::System.Xml.Serialization.XmlIgnore]
