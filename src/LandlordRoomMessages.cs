@@ -15,7 +15,7 @@ namespace SolnoVia
         [ProtoMember(1, IsRequired = false, Name = "room_state", DataFormat = DataFormat.TwosComplement)]
         public TLandlordRoomState room_state
         {
-            get { return _room_state ?? (TLandlordRoomState)0; }
+            get { return _room_state ?? TLandlordRoomState.TLRS_WAIT; }
             set { _room_state = value; }
         }
 
@@ -301,7 +301,7 @@ namespace SolnoVia
         [ProtoMember(1, IsRequired = false, Name = "room_state", DataFormat = DataFormat.TwosComplement)]
         public TLandlordRoomState room_state
         {
-            get { return _room_state ?? (TLandlordRoomState)0; }
+            get { return _room_state ?? TLandlordRoomState.TLRS_WAIT; }
             set { _room_state = value; }
         }
 
