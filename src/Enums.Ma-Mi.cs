@@ -330,10 +330,7 @@ namespace SolnoVia
         [ProtoEnum(Name = @"EVENT_HUIDIAO", Value = 108)]
         EVENT_HUIDIAO = 108,
     }
-}
 
-namespace SolnoVia
-{
     [ProtoContract(Name = @"TMahJongState")]
     public enum TMahJongState
     {
@@ -476,10 +473,7 @@ namespace SolnoVia
         [ProtoEnum(Name = @"TMahJongStatelistenCard", Value = 45)]
         TMahJongStatelistenCard = 45,
     }
-}
 
-namespace SolnoVia
-{
     [ProtoContract(Name = @"TMailType")]
     public enum TMailType
     {
